@@ -1,7 +1,6 @@
-using Microsoft.Practices.Composite.Events;
 using Microsoft.Practices.Composite.Modularity;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using SL1.ModuleB.Views;
 
 namespace SL1.ModuleB

@@ -1,6 +1,6 @@
 using Microsoft.Practices.Composite.Modularity;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 using SL1.ModuleC.Views;
 
 namespace SL1.ModuleC

@@ -1,6 +1,6 @@
 using System;
 using Microsoft.Practices.Composite.Regions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace SL1.ModuleC.Views
 {
