@@ -21,7 +21,7 @@ namespace SL1.ModuleC.Views
             this.container = container;
 
             IRegion region = regionManager.Regions["TabRegion"];
-            var v = region.GetView("C1");
+            region.GetView("C1");
         }
         #endregion
 
