@@ -18,7 +18,7 @@ namespace SL1.ModuleC.Views
 
         }
 
-        #region VRP
+        #region Properties
         public CViewModel ViewModel
         {
             get { return this.DataContext as CViewModel; }

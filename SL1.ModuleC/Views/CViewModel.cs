@@ -25,7 +25,7 @@ namespace SL1.ModuleC.Views
         }
         #endregion
 
-        #region VRP
+        #region Properties
         //simple getter setter property for view
         public CView View
         {
